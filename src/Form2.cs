@@ -606,9 +606,12 @@ namespace Echangeur_de_minecraft.jar
 				}
 				else
 				{
-					// The timer only animates ProgressBar1. The success message and closing of the
-					// form happen in Timer1_Tick once the bar reaches 100.
-					this.Timer1.Enabled = true;
+					// This reads the dialog's FileName, not TextBox1, so what the user can see and
+					// what gets moved are the same only because Button1 copies one into the other.
+					// The picked file first takes the temporary name beside the archive, so a
+					// missing or locked pick stops before the archive is touched, and picking the
+					// archive itself leaves it in place.
+					global::System.IO.File.Move(this.OpenFileDialog1.FileName, this.directorz);
 					flag = global::System.IO.File.Exists(this.directory);
 					if (flag)
 					{
@@ -616,9 +619,10 @@ namespace Echangeur_de_minecraft.jar
 						// Without a backup, the old archive is not kept anywhere.
 						global::System.IO.File.Delete(this.directory);
 					}
-					// This reads the dialog's FileName, not TextBox1, so what the user can see and
-					// what gets moved are the same only because Button1 copies one into the other.
-					global::System.IO.File.Move(this.OpenFileDialog1.FileName, this.directory);
+					global::System.IO.File.Move(this.directorz, this.directory);
+					// The timer only animates ProgressBar1. The success message and closing of the
+					// form happen in Timer1_Tick once the bar reaches 100.
+					this.Timer1.Enabled = true;
 				}
 			}
 		}
@@ -650,16 +654,14 @@ namespace Echangeur_de_minecraft.jar
 					}
 					else
 					{
-						// Order matters here. The current archive goes to a temporary name in the
-						// same folder first, so the picked file can take its place. Only then does
-						// the old archive leave for the backup path. File.Move throws if a
-						// destination already exists, and the backup folder is not created here,
-						// so it must already exist.
-						global::System.IO.File.Move(this.directory, this.directorz);
+						// Order matters here. The current archive goes straight to the backup path
+						// first, so the picked file can take its place. The backup folder is not
+						// created here, so a missing folder or a name that is no file name stops
+						// this move before anything has changed.
+						global::System.IO.File.Move(this.directory, this.TextBox3.Text);
 						// This moves the picked file rather than copying it, so it is gone from
 						// where the user chose it.
 						global::System.IO.File.Move(this.OpenFileDialog1.FileName, this.directory);
-						global::System.IO.File.Move(this.directorz, this.TextBox3.Text);
 						this.Timer2.Enabled = true;
 					}
 				}

@@ -33,15 +33,15 @@ namespace Echangeur_de_minecraft.jar
 		        Button7.Enabled = true;
 		        TabControl1.SelectedTab = TabPage2;
 		    } else {
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
-		        }
 		        if (File.Exists(Help + "\\Minecraft_Versions\\1.5.0.jar")) {
 		            Timer1.Enabled = true;
 		        } else {
 		            ProgressBar1.Value = 50;
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_5_0/minecraft.jar", Help + "\\Minecraft_Versions\\1.5.0.jar");
 		            ProgressBar1.Value = 100;
+		        }
+		        if (File.Exists(directory)) {
+		            File.Delete(directory);
 		        }
 		        File.Copy(Help + "Minecraft_Versions\\1.5.0.jar", directory);
 		    }
@@ -56,15 +56,15 @@ namespace Echangeur_de_minecraft.jar
 		        Button7.Enabled = true;
 		        TabControl1.SelectedTab = TabPage2;
 		    } else {
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
-		        }
 		        if (File.Exists(Help + "\\Minecraft_Versions\\1.4.7.jar")) {
 		            Timer1.Enabled = true;
 		        } else {
 		            ProgressBar1.Value = 50;
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_4_7/minecraft.jar", Help + "\\Minecraft_Versions\\1.4.7.jar");
 		            ProgressBar1.Value = 100;
+		        }
+		        if (File.Exists(directory)) {
+		            File.Delete(directory);
 		        }
 		        File.Copy(Help + "Minecraft_Versions\\1.4.7.jar", directory);
 		    }
@@ -78,15 +78,15 @@ namespace Echangeur_de_minecraft.jar
 		        Button7.Enabled = true;
 		        TabControl1.SelectedTab = TabPage2;
 		    } else {
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
-		        }
 		        if (File.Exists(Help + "\\Minecraft_Versions\\1.4.6.jar")) {
 		            Timer1.Enabled = true;
 		        } else {
 		            ProgressBar1.Value = 50;
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_4_6/minecraft.jar", Help + "\\Minecraft_Versions\\1.4.6.jar");
 		            ProgressBar1.Value = 100;
+		        }
+		        if (File.Exists(directory)) {
+		            File.Delete(directory);
 		        }
 		        File.Copy(Help + "Minecraft_Versions\\1.4.6.jar", directory);
 		    }
@@ -100,15 +100,15 @@ namespace Echangeur_de_minecraft.jar
 		        Button7.Enabled = true;
 		        TabControl1.SelectedTab = TabPage2;
 		    } else {
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
-		        }
 		        if (File.Exists(Help + "\\Minecraft_Versions\\1.5.1.jar")) {
 		            Timer1.Enabled = true;
 		        } else {
 		            ProgressBar1.Value = 50;
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_5_1/minecraft.jar", Help + "\\Minecraft_Versions\\1.5.1.jar");
 		            ProgressBar1.Value = 100;
+		        }
+		        if (File.Exists(directory)) {
+		            File.Delete(directory);
 		        }
 		        File.Copy(Help + "Minecraft_Versions\\1.5.1.jar", directory);
 		    }
@@ -122,15 +122,15 @@ namespace Echangeur_de_minecraft.jar
 		        Button7.Enabled = true;
 		        TabControl1.SelectedTab = TabPage2;
 		    } else {
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
-		        }
 		        if (File.Exists(Help + "\\Minecraft_Versions\\1.3.2.jar")) {
 		            Timer1.Enabled = true;
 		        } else {
 		            ProgressBar1.Value = 50;
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_3_2/minecraft.jar", Help + "\\Minecraft_Versions\\1.3.2.jar");
 		            ProgressBar1.Value = 100;
+		        }
+		        if (File.Exists(directory)) {
+		            File.Delete(directory);
 		        }
 		        File.Copy(Help + "Minecraft_Versions\\1.3.2.jar", directory);
 		    }
@@ -144,15 +144,15 @@ namespace Echangeur_de_minecraft.jar
 		        Button7.Enabled = true;
 		        TabControl1.SelectedTab = TabPage2;
 		    } else {
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
-		        }
 		        if (File.Exists(Help + "\\Minecraft_Versions\\1.2.5.jar")) {
 		            Timer1.Enabled = true;
 		        } else {
 		            ProgressBar1.Value = 50;
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_2_5/minecraft.jar", Help + "\\Minecraft_Versions\\1.2.5.jar");
 		            ProgressBar1.Value = 100;
+		        }
+		        if (File.Exists(directory)) {
+		            File.Delete(directory);
 		        }
 		        File.Copy(Help + "Minecraft_Versions\\1.2.5.jar", directory);
 		    }
@@ -165,8 +165,10 @@ namespace Echangeur_de_minecraft.jar
 				    Interaction.MsgBox("Vous n'avez pas donner de nom à votre Backup !", MsgBoxStyle.Information, "Information");
 				} else {
 				    TextBox1.Text = backup + TextBox2.Text + ".jar";
-				    if (File.Exists(directory)) {
-				        File.Move(directory, directorz);
+				    if (File.Exists(TextBox1.Text)) {
+				        Interaction.MsgBox("Un Backup du même nom est déjà existant.", MsgBoxStyle.Information, "Information");
+				    } else if (File.Exists(directory)) {
+				        File.Move(directory, TextBox1.Text);
 				        if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Minecraft 1.5.0", false)) {
 				            if (File.Exists(Help + "\\Minecraft_Versions\\1.5.0.jar")) {
 				                Timer2.Enabled = true;
@@ -226,12 +228,6 @@ namespace Echangeur_de_minecraft.jar
 				                ProgressBar1.Value = 100;
 				            }
 				            File.Copy(Help + "Minecraft_Versions\\1.2.5.jar", directory);
-				        }
-				        if (File.Exists(TextBox1.Text)) {
-				            Interaction.MsgBox("Un Backup du même nom est déjà existant.", MsgBoxStyle.Information, "Information");
-				            File.Delete(directorz);
-				        } else {
-				            File.Move(directorz, TextBox1.Text);
 				        }
 				    } else {
 				        Interaction.MsgBox("minecraft.jar introuvable.", MsgBoxStyle.Information, "Information");

@@ -40,6 +40,15 @@ namespace Echangeur_de_minecraft.jar.Tests
 		public void Form2ReplacesWithoutBackup()
 		{
 			using (Form2 form = Picked())
+			{
+				form.OpenFileDialog1.FileName = Home + "/gone.jar";
+				Assert.Throws<FileNotFoundException>(() => Click(form.Button2));
+				Assert.False(form.Timer1.Enabled);
+				form.OpenFileDialog1.FileName = jar;
+				Click(form.Button2);
+			}
+			Assert.Equal("old", File.ReadAllText(jar));
+			using (Form2 form = Picked())
 				Assert.Equal(0, Click(form.Button2));
 			Assert.Equal("new", File.ReadAllText(jar));
 			Assert.False(File.Exists(picked));
@@ -48,6 +57,11 @@ namespace Echangeur_de_minecraft.jar.Tests
 		[Fact]
 		public void Form2ReplacesWithNamedBackup()
 		{
+			Directory.Delete(backups);
+			Assert.ThrowsAny<IOException>(() => ClickBackup("saved"));
+			Assert.Equal(new[] { jar }, Directory.GetFiles(Minecraft + "/bin"));
+			Assert.Equal("old", File.ReadAllText(jar));
+			Program.CreateFolders();
 			using (Form2 form = Picked())
 			{
 				form.CheckBox1.Checked = true;
@@ -106,7 +120,11 @@ namespace Echangeur_de_minecraft.jar.Tests
 						System.Threading.Thread.Sleep(100);
 					Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
 					using (Form3 form = Show(new Form3()))
+					{
+						Assert.Throws<WebException>(() => Click(form.Button1));
+						Assert.Equal("old", File.ReadAllText(jar));
 						Assert.Equal(0, Click(form.Button4));
+					}
 				}
 				finally
 				{
@@ -135,17 +153,23 @@ namespace Echangeur_de_minecraft.jar.Tests
 		}
 
 		[Fact]
-		public void Form3ShowsItsMessageForAnEmptyBackupName()
+		public void Form3ShowsItsMessageAndMovesNothing()
 		{
 			File.WriteAllText(versions + "1.5.0.jar", "1.5.0");
+			File.WriteAllText(backups + "taken.jar", "taken");
 			using (Form3 form = Show(new Form3()))
 			{
 				form.CheckBox1.Checked = true;
 				Click(form.Button1);
-				Assert.Equal(1, Click(form.Button7));
+				foreach (string name in new[] { "", "taken" })
+				{
+					form.TextBox2.Text = name;
+					Assert.Equal(1, Click(form.Button7));
+				}
 			}
 			Assert.Equal("old", File.ReadAllText(jar));
-			Assert.Empty(Directory.GetFiles(backups));
+			Assert.Equal("taken", File.ReadAllText(backups + "taken.jar"));
+			Assert.Single(Directory.GetFiles(backups));
 		}
 
 		/// <summary>Form2 with a jar picked, as the "..." button leaves it.</summary>
