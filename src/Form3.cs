@@ -10,13 +10,11 @@ namespace Echangeur_de_minecraft.jar
 	public partial class Form3 : Form
 	{
 		private string directory;
-		private string directorz;
 		private string Help;
 		private string backup;
 
 		public Form3() : base() {
 			directory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\.minecraft\bin\minecraft.jar";
-			directorz = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\.minecraft\bin\backup(1).jar";
 			Help = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Help_+\";
 			backup = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Help_+\Backup\";
 
