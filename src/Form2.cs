@@ -81,14 +81,12 @@ namespace Echangeur_de_minecraft.jar
 				// new one. Assigning through this property in InitializeComponent is what wires
 				// the button.
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Button2_Click);
-				bool flag = this._Button2 != null;
-				if (flag)
+				if (this._Button2 != null)
 				{
 					this._Button2.Click -= value2;
 				}
 				this._Button2 = value;
-				flag = (this._Button2 != null);
-				if (flag)
+				if (this._Button2 != null)
 				{
 					this._Button2.Click += value2;
 				}
@@ -105,14 +103,12 @@ namespace Echangeur_de_minecraft.jar
 			set
 			{
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Button1_Click);
-				bool flag = this._Button1 != null;
-				if (flag)
+				if (this._Button1 != null)
 				{
 					this._Button1.Click -= value2;
 				}
 				this._Button1 = value;
-				flag = (this._Button1 != null);
-				if (flag)
+				if (this._Button1 != null)
 				{
 					this._Button1.Click += value2;
 				}
@@ -259,14 +255,12 @@ namespace Echangeur_de_minecraft.jar
 			set
 			{
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Button3_Click);
-				bool flag = this._Button3 != null;
-				if (flag)
+				if (this._Button3 != null)
 				{
 					this._Button3.Click -= value2;
 				}
 				this._Button3 = value;
-				flag = (this._Button3 != null);
-				if (flag)
+				if (this._Button3 != null)
 				{
 					this._Button3.Click += value2;
 				}
@@ -337,14 +331,12 @@ namespace Echangeur_de_minecraft.jar
 				// The same rewiring as the buttons, for Tick. It is needed so that Timer1_Tick
 				// runs when the timer is enabled.
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Timer1_Tick);
-				bool flag = this._Timer1 != null;
-				if (flag)
+				if (this._Timer1 != null)
 				{
 					this._Timer1.Tick -= value2;
 				}
 				this._Timer1 = value;
-				flag = (this._Timer1 != null);
-				if (flag)
+				if (this._Timer1 != null)
 				{
 					this._Timer1.Tick += value2;
 				}
@@ -361,14 +353,12 @@ namespace Echangeur_de_minecraft.jar
 			set
 			{
 				global::System.EventHandler value2 = new global::System.EventHandler(this.Timer2_Tick);
-				bool flag = this._Timer2 != null;
-				if (flag)
+				if (this._Timer2 != null)
 				{
 					this._Timer2.Tick -= value2;
 				}
 				this._Timer2 = value;
-				flag = (this._Timer2 != null);
-				if (flag)
+				if (this._Timer2 != null)
 				{
 					this._Timer2.Tick += value2;
 				}
@@ -393,8 +383,7 @@ namespace Echangeur_de_minecraft.jar
 			{
 				// components owns the timers, so disposing it stops and releases them with the
 				// form.
-				bool flag = disposing && this.components != null;
-				if (flag)
+				if (disposing && this.components != null)
 				{
 					this.components.Dispose();
 				}
@@ -587,8 +576,7 @@ namespace Echangeur_de_minecraft.jar
 		{
 			// An empty path means nothing was picked, and the user is told. VB string compare also
 			// treats a null Text as equal to "".
-			bool flag = global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.TextBox1.Text, "", false) == 0;
-			if (flag)
+			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.TextBox1.Text, "", false) == 0)
 			{
 				global::Microsoft.VisualBasic.Interaction.MsgBox("Vous n'avez pas sélectionner le dossier de remplacement !", global::Microsoft.VisualBasic.MsgBoxStyle.Information, "Information");
 			}
@@ -597,8 +585,7 @@ namespace Echangeur_de_minecraft.jar
 				// With a backup requested, nothing is moved yet. The Backup tab's name box and
 				// button, disabled in the designer, are opened and shown, and Button3 does the
 				// swap.
-				flag = this.CheckBox1.Checked;
-				if (flag)
+				if (this.CheckBox1.Checked)
 				{
 					this.TextBox2.Enabled = true;
 					this.Button3.Enabled = true;
@@ -612,8 +599,7 @@ namespace Echangeur_de_minecraft.jar
 					// missing or locked pick stops before the archive is touched, and picking the
 					// archive itself leaves it in place.
 					global::System.IO.File.Move(this.OpenFileDialog1.FileName, this.directorz);
-					flag = global::System.IO.File.Exists(this.directory);
-					if (flag)
+					if (global::System.IO.File.Exists(this.directory))
 					{
 						// File.Move will not overwrite, so the existing archive is deleted first.
 						// Without a backup, the old archive is not kept anywhere.
@@ -630,8 +616,7 @@ namespace Echangeur_de_minecraft.jar
 		private void Button3_Click(object sender, global::System.EventArgs e)
 		{
 			// A backup needs a name, since the name becomes the file name under the backup folder.
-			bool flag = global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.TextBox2.Text, "", false) == 0;
-			if (flag)
+			if (global::Microsoft.VisualBasic.CompilerServices.Operators.CompareString(this.TextBox2.Text, "", false) == 0)
 			{
 				global::Microsoft.VisualBasic.Interaction.MsgBox("Vous n'avez pas donner de nom a votre Backup !", global::Microsoft.VisualBasic.MsgBoxStyle.Information, "Information");
 			}
@@ -642,13 +627,11 @@ namespace Echangeur_de_minecraft.jar
 				this.TextBox3.Text = this.backup + this.TextBox2.Text + ".jar";
 				// The first move needs the current archive, so a missing minecraft.jar stops the
 				// process before any file is touched.
-				flag = global::System.IO.File.Exists(this.directory);
-				if (flag)
+				if (global::System.IO.File.Exists(this.directory))
 				{
 					// This name clash is checked before any move, so a refused name leaves both
 					// archives where they were.
-					flag = global::System.IO.File.Exists(this.TextBox3.Text);
-					if (flag)
+					if (global::System.IO.File.Exists(this.TextBox3.Text))
 					{
 						global::Microsoft.VisualBasic.Interaction.MsgBox("Un Backup du même nom est déjà existant.", global::Microsoft.VisualBasic.MsgBoxStyle.Information, "Information");
 					}
@@ -676,8 +659,7 @@ namespace Echangeur_de_minecraft.jar
 		{
 			// The bar counts from its default 0 up to 100, one step per tick. At a 10 ms interval
 			// that is about 100 ticks, so at least a second before the message appears.
-			bool flag = this.ProgressBar1.Value == 100;
-			if (flag)
+			if (this.ProgressBar1.Value == 100)
 			{
 				this.Timer1.Enabled = false;
 				global::Microsoft.VisualBasic.Interaction.MsgBox("Opération réussie !", global::Microsoft.VisualBasic.MsgBoxStyle.Information, "Information");
@@ -695,8 +677,7 @@ namespace Echangeur_de_minecraft.jar
 		{
 			// This mirrors Timer1_Tick for the backup path: it fills ProgressBar2 to 100, then
 			// reports and closes.
-			bool flag = this.ProgressBar2.Value == 100;
-			if (flag)
+			if (this.ProgressBar2.Value == 100)
 			{
 				this.Timer2.Enabled = false;
 				global::Microsoft.VisualBasic.Interaction.MsgBox("Opération réussie !", global::Microsoft.VisualBasic.MsgBoxStyle.Information, "Information");

@@ -240,7 +240,7 @@ namespace Echangeur_de_minecraft.jar
 		        Interaction.MsgBox("Opération réussie !", MsgBoxStyle.Information, "Information");
 		        Close();
 		    } else {
-		        ProgressBar1.Value = checked(ProgressBar1.Value + 1);
+		        ProgressBar1.Value++;
 		    }
 		}
 
@@ -251,7 +251,7 @@ namespace Echangeur_de_minecraft.jar
 		        Interaction.MsgBox("Opération réussie !", MsgBoxStyle.Information, "Information");
 		        Close();
 		    } else {
-		        ProgressBar2.Value = checked(ProgressBar2.Value + 1);
+		        ProgressBar2.Value++;
 		    }
 		}
 	}

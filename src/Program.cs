@@ -9,8 +9,7 @@ namespace Echangeur_de_minecraft.jar
 		private static void Main(string[] args)
 		{
 			CreateFolders();
-			bool flag = args.Length > 0 && args[0] == "versions";
-			global::System.Windows.Forms.Application.Run(flag ? (global::System.Windows.Forms.Form)new Form3() : new Form2());
+			global::System.Windows.Forms.Application.Run(args.Length > 0 && args[0] == "versions" ? (global::System.Windows.Forms.Form)new Form3() : new Form2());
 		}
 
 		/// <summary>
