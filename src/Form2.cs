@@ -49,9 +49,9 @@ namespace Echangeur_de_minecraft.jar
 
 		private global::System.Windows.Forms.Timer _Timer2;
 
-		private string directory;
+		private string minecraftJar;
 
-		private string directorz;
+		private string temporaryJar;
 
 		private string backup;
 
@@ -367,11 +367,11 @@ namespace Echangeur_de_minecraft.jar
 
 		public Form2()
 		{
-			// All three paths are built once at construction. directory is the game archive to
-			// replace, directorz a temporary name beside it, and backup the folder for named
+			// All three paths are built once at construction. minecraftJar is the game archive to
+			// replace, temporaryJar a temporary name beside it, and backup the folder for named
 			// copies, with a trailing separator so a file name can be appended directly.
-			this.directory = global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.ApplicationData) + "\\.minecraft\\bin\\minecraft.jar";
-			this.directorz = global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.ApplicationData) + "\\.minecraft\\bin\\backup(1).jar";
+			this.minecraftJar = global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.ApplicationData) + "\\.minecraft\\bin\\minecraft.jar";
+			this.temporaryJar = global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.ApplicationData) + "\\.minecraft\\bin\\backup(1).jar";
 			this.backup = global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.Personal) + "\\Help_+\\Backup\\";
 			this.InitializeComponent();
 		}
@@ -598,14 +598,14 @@ namespace Echangeur_de_minecraft.jar
 					// The picked file first takes the temporary name beside the archive, so a
 					// missing or locked pick stops before the archive is touched, and picking the
 					// archive itself leaves it in place.
-					global::System.IO.File.Move(this.OpenFileDialog1.FileName, this.directorz);
-					if (global::System.IO.File.Exists(this.directory))
+					global::System.IO.File.Move(this.OpenFileDialog1.FileName, this.temporaryJar);
+					if (global::System.IO.File.Exists(this.minecraftJar))
 					{
 						// File.Move will not overwrite, so the existing archive is deleted first.
 						// Without a backup, the old archive is not kept anywhere.
-						global::System.IO.File.Delete(this.directory);
+						global::System.IO.File.Delete(this.minecraftJar);
 					}
-					global::System.IO.File.Move(this.directorz, this.directory);
+					global::System.IO.File.Move(this.temporaryJar, this.minecraftJar);
 					// The timer only animates ProgressBar1. The success message and closing of the
 					// form happen in Timer1_Tick once the bar reaches 100.
 					this.Timer1.Enabled = true;
@@ -627,7 +627,7 @@ namespace Echangeur_de_minecraft.jar
 				this.TextBox3.Text = this.backup + this.TextBox2.Text + ".jar";
 				// The first move needs the current archive, so a missing minecraft.jar stops the
 				// process before any file is touched.
-				if (global::System.IO.File.Exists(this.directory))
+				if (global::System.IO.File.Exists(this.minecraftJar))
 				{
 					// This name clash is checked before any move, so a refused name leaves both
 					// archives where they were.
@@ -641,10 +641,10 @@ namespace Echangeur_de_minecraft.jar
 						// first, so the picked file can take its place. The backup folder is not
 						// created here, so a missing folder or a name that is no file name stops
 						// this move before anything has changed.
-						global::System.IO.File.Move(this.directory, this.TextBox3.Text);
+						global::System.IO.File.Move(this.minecraftJar, this.TextBox3.Text);
 						// This moves the picked file rather than copying it, so it is gone from
 						// where the user chose it.
-						global::System.IO.File.Move(this.OpenFileDialog1.FileName, this.directory);
+						global::System.IO.File.Move(this.OpenFileDialog1.FileName, this.minecraftJar);
 						this.Timer2.Enabled = true;
 					}
 				}

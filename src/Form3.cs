@@ -9,12 +9,12 @@ namespace Echangeur_de_minecraft.jar
 {
 	public partial class Form3 : Form
 	{
-		private string directory;
+		private string minecraftJar;
 		private string Help;
 		private string backup;
 
 		public Form3() : base() {
-			directory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\.minecraft\bin\minecraft.jar";
+			minecraftJar = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\.minecraft\bin\minecraft.jar";
 			Help = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Help_+\";
 			backup = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Help_+\Backup\";
 
@@ -38,10 +38,10 @@ namespace Echangeur_de_minecraft.jar
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_5_0/minecraft.jar", Help + "\\Minecraft_Versions\\1.5.0.jar");
 		            ProgressBar1.Value = 100;
 		        }
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
+		        if (File.Exists(minecraftJar)) {
+		            File.Delete(minecraftJar);
 		        }
-		        File.Copy(Help + "Minecraft_Versions\\1.5.0.jar", directory);
+		        File.Copy(Help + "Minecraft_Versions\\1.5.0.jar", minecraftJar);
 		    }
 		}
 		
@@ -61,10 +61,10 @@ namespace Echangeur_de_minecraft.jar
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_4_7/minecraft.jar", Help + "\\Minecraft_Versions\\1.4.7.jar");
 		            ProgressBar1.Value = 100;
 		        }
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
+		        if (File.Exists(minecraftJar)) {
+		            File.Delete(minecraftJar);
 		        }
-		        File.Copy(Help + "Minecraft_Versions\\1.4.7.jar", directory);
+		        File.Copy(Help + "Minecraft_Versions\\1.4.7.jar", minecraftJar);
 		    }
 		}
 
@@ -83,10 +83,10 @@ namespace Echangeur_de_minecraft.jar
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_4_6/minecraft.jar", Help + "\\Minecraft_Versions\\1.4.6.jar");
 		            ProgressBar1.Value = 100;
 		        }
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
+		        if (File.Exists(minecraftJar)) {
+		            File.Delete(minecraftJar);
 		        }
-		        File.Copy(Help + "Minecraft_Versions\\1.4.6.jar", directory);
+		        File.Copy(Help + "Minecraft_Versions\\1.4.6.jar", minecraftJar);
 		    }
 		}
 
@@ -105,10 +105,10 @@ namespace Echangeur_de_minecraft.jar
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_5_1/minecraft.jar", Help + "\\Minecraft_Versions\\1.5.1.jar");
 		            ProgressBar1.Value = 100;
 		        }
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
+		        if (File.Exists(minecraftJar)) {
+		            File.Delete(minecraftJar);
 		        }
-		        File.Copy(Help + "Minecraft_Versions\\1.5.1.jar", directory);
+		        File.Copy(Help + "Minecraft_Versions\\1.5.1.jar", minecraftJar);
 		    }
 		}
 
@@ -127,10 +127,10 @@ namespace Echangeur_de_minecraft.jar
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_3_2/minecraft.jar", Help + "\\Minecraft_Versions\\1.3.2.jar");
 		            ProgressBar1.Value = 100;
 		        }
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
+		        if (File.Exists(minecraftJar)) {
+		            File.Delete(minecraftJar);
 		        }
-		        File.Copy(Help + "Minecraft_Versions\\1.3.2.jar", directory);
+		        File.Copy(Help + "Minecraft_Versions\\1.3.2.jar", minecraftJar);
 		    }
 		}
 
@@ -149,10 +149,10 @@ namespace Echangeur_de_minecraft.jar
 		            My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_2_5/minecraft.jar", Help + "\\Minecraft_Versions\\1.2.5.jar");
 		            ProgressBar1.Value = 100;
 		        }
-		        if (File.Exists(directory)) {
-		            File.Delete(directory);
+		        if (File.Exists(minecraftJar)) {
+		            File.Delete(minecraftJar);
 		        }
-		        File.Copy(Help + "Minecraft_Versions\\1.2.5.jar", directory);
+		        File.Copy(Help + "Minecraft_Versions\\1.2.5.jar", minecraftJar);
 		    }
 		}
 		private void Button7_Click(object sender, EventArgs e)
@@ -165,8 +165,8 @@ namespace Echangeur_de_minecraft.jar
 				    TextBox1.Text = backup + TextBox2.Text + ".jar";
 				    if (File.Exists(TextBox1.Text)) {
 				        Interaction.MsgBox("Un Backup du même nom est déjà existant.", MsgBoxStyle.Information, "Information");
-				    } else if (File.Exists(directory)) {
-				        File.Move(directory, TextBox1.Text);
+				    } else if (File.Exists(minecraftJar)) {
+				        File.Move(minecraftJar, TextBox1.Text);
 				        if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Minecraft 1.5.0", false)) {
 				            if (File.Exists(Help + "\\Minecraft_Versions\\1.5.0.jar")) {
 				                Timer2.Enabled = true;
@@ -175,7 +175,7 @@ namespace Echangeur_de_minecraft.jar
 				                My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_5_0/minecraft.jar", Help + "\\Minecraft_Versions\\1.5.0.jar");
 				                ProgressBar1.Value = 100;
 				            }
-				            File.Copy(Help + "Minecraft_Versions\\1.5.0.jar", directory);
+				            File.Copy(Help + "Minecraft_Versions\\1.5.0.jar", minecraftJar);
 				        }
 				        if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Minecraft 1.5.1", false)) {
 				            if (File.Exists(Help + "\\Minecraft_Versions\\1.5.1.jar")) {
@@ -185,7 +185,7 @@ namespace Echangeur_de_minecraft.jar
 				                My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_5_1/minecraft.jar", Help + "\\Minecraft_Versions\\1.5.1.jar");
 				                ProgressBar1.Value = 100;
 				            }
-				            File.Copy(Help + "Minecraft_Versions\\1.5.1.jar", directory);
+				            File.Copy(Help + "Minecraft_Versions\\1.5.1.jar", minecraftJar);
 				        }
 				        if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Minecraft 1.4.7", false)) {
 				            if (File.Exists(Help + "\\Minecraft_Versions\\1.4.7.jar")) {
@@ -195,7 +195,7 @@ namespace Echangeur_de_minecraft.jar
 				                My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_4_7/minecraft.jar", Help + "\\Minecraft_Versions\\1.4.7.jar");
 				                ProgressBar1.Value = 100;
 				            }
-				            File.Copy(Help + "Minecraft_Versions\\1.4.7.jar", directory);
+				            File.Copy(Help + "Minecraft_Versions\\1.4.7.jar", minecraftJar);
 				        }
 				        if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Minecraft 1.4.6", false)) {
 				            if (File.Exists(Help + "\\Minecraft_Versions\\1.4.6.jar")) {
@@ -205,7 +205,7 @@ namespace Echangeur_de_minecraft.jar
 				                My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_4_6/minecraft.jar", Help + "\\Minecraft_Versions\\1.4.6.jar");
 				                ProgressBar1.Value = 100;
 				            }
-				            File.Copy(Help + "Minecraft_Versions\\1.4.6.jar", directory);
+				            File.Copy(Help + "Minecraft_Versions\\1.4.6.jar", minecraftJar);
 				        }
 				        if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Minecraft 1.3.2", false)) {
 				            if (File.Exists(Help + "\\Minecraft_Versions\\1.3.2.jar")) {
@@ -215,7 +215,7 @@ namespace Echangeur_de_minecraft.jar
 				                My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_3_2/minecraft.jar", Help + "\\Minecraft_Versions\\1.3.2.jar");
 				                ProgressBar1.Value = 100;
 				            }
-				            File.Copy(Help + "Minecraft_Versions\\1.3.2.jar", directory);
+				            File.Copy(Help + "Minecraft_Versions\\1.3.2.jar", minecraftJar);
 				        }
 				        if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "Minecraft 1.2.5", false)) {
 				            if (File.Exists(Help + "\\Minecraft_Versions\\1.2.5.jar")) {
@@ -225,7 +225,7 @@ namespace Echangeur_de_minecraft.jar
 				                My.MyProject.Computer.Network.DownloadFile("http://assets.minecraft.net/1_2_5/minecraft.jar", Help + "\\Minecraft_Versions\\1.2.5.jar");
 				                ProgressBar1.Value = 100;
 				            }
-				            File.Copy(Help + "Minecraft_Versions\\1.2.5.jar", directory);
+				            File.Copy(Help + "Minecraft_Versions\\1.2.5.jar", minecraftJar);
 				        }
 				    } else {
 				        Interaction.MsgBox("minecraft.jar introuvable.", MsgBoxStyle.Information, "Information");
